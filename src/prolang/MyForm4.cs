@@ -238,9 +238,8 @@ namespace prolang {
                         Int32 li = comboBox1.Width / (Int32)comboBox1.Font.Size;
                         comboBox1.Items.Add(clip2right(text2[i], li));
                         if (text2[i] == now) {
-                            // This is the index within the split array, including empty entries
-                            // that were skipped.
-                            long_i_has_now = (Int16)i;
+                            // The index of the entry just added to the drop-down.
+                            long_i_has_now = (Int16)(comboBox1.Items.Count - 1);
                             fl_nowfound = true;
                         }
                     }
@@ -331,6 +330,10 @@ namespace prolang {
             // Pause, or Ctrl with C. KeyPreview lets the form see keys before the focused control.
             if (e.KeyCode == Keys.Pause || (e.KeyCode == Keys.C & (e.Modifiers & Keys.Control) != 0)) {
                 cForm4Pauseing();
+            } else if (e.KeyCode == Keys.Left) {
+                Module1.SSN_BUTTON_DIRECTION = -1;
+            } else if (e.KeyCode == Keys.Right) {
+                Module1.SSN_BUTTON_DIRECTION = 1;
             }
         }
 

@@ -1,0 +1,60 @@
+// Stand-in: the C++/CLI runtime support types (module load errors, unload registration, start-up
+// state) that the program's C++/CLI module names. Only the members Module1 uses are here.
+using System;
+
+internal class ModuleLoadException : Exception
+{
+	public ModuleLoadException(string message) : base(message)
+	{
+	}
+
+	public ModuleLoadException(string message, Exception innerException) : base(message, innerException)
+	{
+	}
+}
+
+internal class ModuleLoadExceptionHandlerException : ModuleLoadException
+{
+	public Exception NestedException { get; }
+
+	public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
+	{
+		NestedException = nestedException;
+	}
+}
+
+internal class ModuleUninitializer
+{
+	internal static readonly ModuleUninitializer _ModuleUninitializer = new ModuleUninitializer();
+
+	internal void AddHandler(EventHandler handler)
+	{
+		AppDomain.CurrentDomain.DomainUnload += handler;
+		AppDomain.CurrentDomain.ProcessExit += handler;
+	}
+}
+
+internal class ThisModule
+{
+}
+
+internal struct LanguageSupport
+{
+}
+
+internal class Progress
+{
+	internal enum State
+	{
+		NotStarted,
+		Started,
+		Finished
+	}
+}
+
+internal enum __enative_startup_state
+{
+	__uninitialized,
+	__initializing,
+	__initialized
+}
