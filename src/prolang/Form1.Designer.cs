@@ -367,6 +367,7 @@ namespace prolang
 			this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.textBox1.Size = new System.Drawing.Size(462, 140);
 			this.textBox1.TabIndex = 0;
+			this.textBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
 			// 
 			// OK
 			// 

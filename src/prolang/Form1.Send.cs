@@ -217,12 +217,19 @@ namespace prolang
 				OK_Click_send(sender, e);
 				e.Handled = true;
 			}
-			else if (ActiveControl == textBox1 && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && textBox1.Text.IndexOf('\n') < 0)
+		}
+
+		/// <summary>
+		/// Up and Down in a one-line input step through the history; F2 checks the input's variables.
+		/// </summary>
+		private void textBox1_KeyDown(System.Object sender, KeyEventArgs e)
+		{
+			if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && textBox1.Text.IndexOf('\n') < 0)
 			{
 				cmd_history(e.KeyCode == Keys.Up);
 				e.Handled = true;
 			}
-			else if (ActiveControl == textBox1 && e.KeyCode == Keys.F2)
+			else if (e.KeyCode == Keys.F2)
 			{
 				F2_check_variable();
 				e.Handled = true;
