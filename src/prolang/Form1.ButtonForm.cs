@@ -26,7 +26,7 @@ namespace prolang
 			}
 			cForm4.Set_ListItems(heads.ToArray());
 			ArrayList files = new ArrayList();
-			String folder = FORM1_LIST_PATH == "" ? Application.StartupPath : Path.GetDirectoryName(FORM1_LIST_PATH.Replace('\\', Path.DirectorySeparatorChar));
+			String folder = Path.GetDirectoryName(FORM1_LIST_PATH.Replace('\\', Path.DirectorySeparatorChar));
 			GetAllFiles(folder, "*.jpl", files);
 			files.RemoveAt(0);
 			String text0 = String.Join(";", (String[])files.ToArray(typeof(String)));

@@ -8,17 +8,6 @@ namespace prolang
 		private SpeechRecognitionEngine recognizer;
 
 		/// <summary>
-		/// The head of a list line: the text before its ":-", or the whole line for a fact.
-		/// </summary>
-		internal static String list_line_head(String line)
-		{
-			Term head;
-			System.Collections.Generic.List<Term> body;
-			Term.ParseClause(line, 0, out head, out body);
-			return body == null ? line : Term.Render(head, new System.Collections.Generic.Dictionary<Var, object>());
-		}
-
-		/// <summary>
 		/// (Re)starts recognition with a grammar of the list's heads.
 		/// </summary>
 		public void FORM1_RECOG_ENABLE()

@@ -7,6 +7,17 @@ namespace prolang
 	public partial class Form1
 	{
 		/// <summary>
+		/// The head of a list line: the text before its ":-", or the whole line for a fact.
+		/// </summary>
+		internal static String list_line_head(String line)
+		{
+			Term head;
+			List<Term> body;
+			Term.ParseClause(line, 0, out head, out body);
+			return body == null ? line : Term.Render(head, new Dictionary<Var, object>());
+		}
+
+		/// <summary>
 		/// A variable of one clause: "$A" to "$Z" or 『name』. The same name in another use of a rule
 		/// is another variable, told apart by its scope.
 		/// </summary>

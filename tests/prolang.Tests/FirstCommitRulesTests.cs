@@ -32,5 +32,22 @@ namespace prolang.Tests
 			Assert.Equal("${a『b}』", Module1.ReSetVariableForDisplay("『a『b』』"));
 			Assert.Null(Module1.ReSetVariableForDisplay(""));
 		}
+
+		[Fact]
+		public void Erase_Comment_and_substr_que_exc_cut_comments_and_question_marks()
+		{
+			Form1 form = Ui.NewMainWindow();
+			Assert.Equal("a", form.Erase_Comment("a///b／／／c"));
+			Assert.Equal("a", form.Erase_Comment("a／／／b///c"));
+			Assert.Equal("a//b", form.Erase_Comment("a//b"));
+			Assert.Equal("x", form.substr_que_exc("?x"));
+			Assert.Equal("x", form.substr_que_exc("？x"));
+			Assert.Equal("x", form.substr_que_exc("!！!x"));
+			Assert.Equal("x", form.substr_que_exc("!!x"));
+			Assert.Equal("!x", form.substr_que_exc("!x"));
+			Assert.Equal("!", form.substr_que_exc("!"));
+			Assert.Equal("", form.substr_que_exc(""));
+			form.Close();
+		}
 	}
 }

@@ -16,6 +16,9 @@ namespace prolang.Tests
 			Assert.Equal(99, Module1.SSN_NUM_LICENSE_AUTHENTICATED);
 			Assert.Equal("中学$Prolog", form.Text);
 			Assert.Equal("送信(F5)", form.OK.Text);
+			form.ウインドウサイズリセットToolStripMenuItem.PerformClick();
+			Assert.InRange(form.splitContainer2.SplitterDistance, 477, 478);
+			Assert.Equal(320, form.splitContainer3.SplitterDistance);
 			form.Close();
 		}
 
