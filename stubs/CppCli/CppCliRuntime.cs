@@ -15,11 +15,8 @@ internal class ModuleLoadException : Exception
 
 internal class ModuleLoadExceptionHandlerException : ModuleLoadException
 {
-	public Exception NestedException { get; }
-
 	public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
 	{
-		NestedException = nestedException;
 	}
 }
 
@@ -46,15 +43,11 @@ internal class Progress
 {
 	internal enum State
 	{
-		NotStarted,
-		Started,
-		Finished
+		NotStarted
 	}
 }
 
 internal enum __enative_startup_state
 {
-	__uninitialized,
-	__initializing,
-	__initialized
+	__uninitialized
 }

@@ -65,12 +65,6 @@ namespace System.Speech.Recognition
 
 	public class SpeechRecognitionRejectedEventArgs : EventArgs
 	{
-		public RecognitionResult Result { get; }
-
-		internal SpeechRecognitionRejectedEventArgs(string text)
-		{
-			Result = new RecognitionResult(text);
-		}
 	}
 
 	public class SpeechRecognitionEngine : IDisposable
@@ -174,7 +168,7 @@ namespace System.Speech.Recognition
 			}
 			else
 			{
-				context.Post(_ => SpeechRecognitionRejected?.Invoke(this, new SpeechRecognitionRejectedEventArgs(utterance)), null);
+				context.Post(_ => SpeechRecognitionRejected?.Invoke(this, new SpeechRecognitionRejectedEventArgs()), null);
 			}
 		}
 	}
