@@ -49,7 +49,6 @@ internal class ThreadX
 	private readonly string title;
 	private readonly cliext.dv all_lines;
 	private readonly cliext.dv selected_lines;
-	private readonly int server_id;
 
 	internal ThreadX(string OKCString_wstr1, string li1, cliext.dv f_l_a, cliext.dv f_l_s_f, int server_id)
 	{
@@ -57,7 +56,6 @@ internal class ThreadX
 		title = li1;
 		all_lines = f_l_a;
 		selected_lines = f_l_s_f;
-		this.server_id = server_id;
 	}
 
 	internal void ThreadEntryPoint()
@@ -105,14 +103,10 @@ internal class ThreadX
 /// </summary>
 internal class ThreadZ
 {
-	private readonly string port;
-	private readonly int server_id;
 	private readonly HttpListener listener = new HttpListener();
 
 	internal ThreadZ(string port, int server_id)
 	{
-		this.port = port;
-		this.server_id = server_id;
 		listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 	}
 
