@@ -2943,7 +2943,7 @@ internal partial class Module1
 			else
 			{
 				text = "";
-				int separatorIndex = fn.LastIndexOf("\\");
+				int separatorIndex = fn.LastIndexOfAny(new char[] { '\\', '/' });
 				string fileName = fn.Substring(separatorIndex + 1);
 				// default.jpl may be empty without an error being reported.
 				if (fileName != "default.jpl")

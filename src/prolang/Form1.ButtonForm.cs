@@ -17,14 +17,10 @@ namespace prolang
 				cForm4.Activate();
 				return;
 			}
+			// The button form needs at least one item.
+			if (FORM1_LIST_LINES.Count == 0) return;
 			cForm4 = new MyForm4();
-			List<String> heads = new List<String>();
-			foreach (String line in FORM1_LIST_LINES)
-			{
-				String head = list_line_head(line);
-				if (!heads.Contains(head)) heads.Add(head);
-			}
-			cForm4.Set_ListItems(heads.ToArray());
+			ButtonForm_SetItems();
 			ArrayList files = new ArrayList();
 			String folder = Path.GetDirectoryName(FORM1_LIST_PATH.Replace('\\', Path.DirectorySeparatorChar));
 			GetAllFiles(folder, "*.jpl", files);
@@ -34,6 +30,18 @@ namespace prolang
 			cForm4.Comb_TexAdd(FORM1_LIST_PATH, text0);
 			cForm4.Show();
 			timer4.Enabled = true;
+		}
+
+		// Hands the button form the heads of the list's lines, each once.
+		private void ButtonForm_SetItems()
+		{
+			List<String> heads = new List<String>();
+			foreach (String line in FORM1_LIST_LINES)
+			{
+				String head = list_line_head(line);
+				if (!heads.Contains(head)) heads.Add(head);
+			}
+			cForm4.Set_ListItems(heads.ToArray());
 		}
 
 		/// <summary>
@@ -46,12 +54,14 @@ namespace prolang
 		}
 
 		/// <summary>
-		/// A file chosen in the button form's drop-down is loaded as with Load List.
+		/// A file chosen in the button form's drop-down is loaded as with Load List, and the button
+		/// form shows its lines; a list with no lines closes the button form.
 		/// </summary>
 		internal void ButtonForm_Load(String path)
 		{
 			Load_List_File(path);
-			cForm4.Timer41_Start(11);
+			ButtonForm_SetItems();
+			cForm4.Timer41_Start(FORM1_LIST_LINES.Count > 0 ? 11 : -1);
 		}
 
 		// Acts on the codes the button form posts: 7 clears the log, 9 loads the home list.
@@ -68,8 +78,7 @@ namespace prolang
 			}
 			else if (Module1.SSN_BUTTONFORM_STATUS == 9)
 			{
-				Load_List_File(Application.StartupPath + "\\default.jpl");
-				cForm4.Timer41_Start(11);
+				ButtonForm_Load(Path.Combine(Application.StartupPath, "default.jpl"));
 			}
 		}
 	}

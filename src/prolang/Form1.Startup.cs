@@ -25,7 +25,7 @@ namespace prolang
 				langchange(2);
 			}
 			listBox2.Items.Add(Get_version_name() + Module1.LICENSE_AUTHENTICATED_TEXT(textBox3.Text));
-			Load_List_File(Application.StartupPath + "\\default.jpl");
+			Load_List_File(Path.Combine(Application.StartupPath, "default.jpl"));
 		}
 
 		/// <summary>

@@ -72,6 +72,7 @@ namespace prolang.Tests
 			Assert.Equal(other, form.FORM1_LIST_PATH);
 			Assert.Equal(new[] { "りんごは果物" }, form.FORM1_LIST_LINES);
 			Assert.True(Ui.PumpUntil(() => Module1.SSN_BUTTONFORM_STATUS == 1 && drop.SelectedIndex == 0 && other.EndsWith((string)drop.SelectedItem)));
+			Assert.Equal(new[] { "りんごは果物" }, List(form.cForm4).Items.Cast<string>());
 			CloseBoth(form);
 		}
 
@@ -80,12 +81,26 @@ namespace prolang.Tests
 		{
 			string other;
 			Form1 form = WindowWithButtonForm(out other);
-			Ui.Field<Button>(form.cForm4, "button3").PerformClick();
+			MyForm4 buttons = form.cForm4;
+			Ui.Field<Button>(buttons, "button3").PerformClick();
 			Assert.True(Ui.PumpUntil(() => form.listBox2.Items.Count == 0 && Module1.SSN_BUTTONFORM_STATUS == 1));
-			Ui.Field<Button>(form.cForm4, "button4").PerformClick();
-			Assert.True(Ui.PumpUntil(() => form.FORM1_LIST_PATH.EndsWith("\\default.jpl") && Module1.SSN_BUTTONFORM_STATUS == 1));
+			Ui.Field<Button>(buttons, "button4").PerformClick();
+			// The home list is empty, so the button form closes and the main window goes on.
+			Assert.True(Ui.PumpUntil(() => buttons.IsDisposed));
+			Assert.Equal(Path.Combine(Application.StartupPath, "default.jpl"), form.FORM1_LIST_PATH);
 			Assert.Empty(form.FORM1_LIST_LINES);
-			CloseBoth(form);
+			Assert.True(form.Visible);
+			form.Close();
+		}
+
+		[Fact]
+		public void An_empty_list_opens_no_button_form()
+		{
+			Form1 form = Ui.NewMainWindow();
+			Ui.WithMessageBoxesClosed(() => { form.ひゅう機能ToolStripMenuItem.PerformClick(); Ui.Pump(100); });
+			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), open => open is MyForm4);
+			Assert.True(form.Visible);
+			form.Close();
 		}
 
 		[Fact]
