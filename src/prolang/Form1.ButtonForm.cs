@@ -54,8 +54,8 @@ namespace prolang
 		}
 
 		/// <summary>
-		/// A file chosen in the button form's drop-down is loaded as with Load List, and the button
-		/// form shows its lines; a list with no lines closes the button form.
+		/// A file the button form asks for (its drop-down, or HM for the home list) is loaded as with
+		/// Load List, and the button form shows its lines; a list with no lines closes the button form.
 		/// </summary>
 		internal void ButtonForm_Load(String path)
 		{
