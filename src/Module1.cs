@@ -1218,9 +1218,16 @@ internal partial class Module1
 			}
 		}
 		// The divisor is the largest possible sum, 10 per character of both strings, so the result
-		// falls between 0 and 100 with integer truncation.
+		// falls between 0 and 100 with integer truncation. Two empty strings are alike and give 0.
+		if (query_S.Length + list_S.Length == 0)
+		{
+			return 0;
+		}
 		return (listScore + queryScore) * 100 / ((query_S.Length + list_S.Length) * 10);
 	}
+
+	// One generator for every roll: generators made in the same tick share their time seed.
+	private static Random dice_random = new Random();
 
 	/// <summary>
 	/// Returns a value from 1 to max inclusive, because NextDouble is below 1.0. Example: max 6 and
@@ -1228,7 +1235,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int RollDice(Prolang* _this, int max)
 	{
-		double num = new Random().NextDouble();
+		double num = dice_random.NextDouble();
 		return (int)(num * (double)max) + 1;
 	}
 
@@ -2958,6 +2965,7 @@ internal partial class Module1
 			{
 				IntPtr ansiPath = Marshal.StringToHGlobalAnsi(fn);
 				@remove((sbyte*)ansiPath.ToPointer());
+				Marshal.FreeHGlobal(ansiPath);
 				string message = ret_mes + "\r\n" + text;
 				ret_mes = message;
 				if (!SSN_SERVER_MODE_ON_IS)

@@ -404,6 +404,8 @@ namespace prolang
 			{
 				RegistryKey key = Registry.CurrentUser.CreateSubKey("jd_prolog");
 				key.SetValue("lang", lang);
+				key.Close();
+				rkey.Close();
 			}
 
 			// Any value other than 1 or 2 leaves all texts unchanged.
@@ -501,9 +503,7 @@ namespace prolang
 			{
 				for (int ii = 0 ; ii < listBox1.SelectedItems.Count ; ii++)
 				{
-					// The check is ii > 100, so 101 lines (indices 0 to 100) are processed before
-					// the message is shown.
-					if (ii > 100)
+					if (ii >= 100)
 					{
 						listBox2.Items.Add("一度に指定できる行数は100行までです");
 						break;
@@ -572,6 +572,13 @@ namespace prolang
 					ii++;
 				}
 				Clipboard.SetDataObject(selstrs, true);
+				for (int jj = listBox1.Items.Count - 1; jj >= 0; jj--)
+				{
+					if (listBox1.GetSelected(jj)) FORM1_LIST_LINES.RemoveAt(jj);
+				}
+				listbox1_my_refresh(0);
+				Module1.SSN_COMMANDLIST_UPDATED_FLAG = true;
+				Recog_Start_OR_Restart_IfChecked();
 			}
 		}
 		private void ペーストToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
@@ -580,20 +587,22 @@ namespace prolang
 
 			if (listBox1.SelectedItem != null)
 			{
-				int ii = 0;
-				foreach (String s in listBox1.SelectedItems)
+				// The clipboard's lines go in before the first selected line. A line copied or cut
+				// from the list loses its "n:■ " number.
+				int ii = listBox1.SelectedIndex;
+				selstrs = Clipboard.GetText();
+				foreach (String s in selstrs.Replace("\r\n", "\n").Split('\n'))
 				{
-					if (ii < listBox1.SelectedItems.Count - 1)
+					String strs = (s.IndexOf(":■ ") >= 0) ? s.Substring(s.IndexOf(":■ ") + 3).Trim() : s.Trim();
+					if (strs != "")
 					{
-						selstrs = selstrs + s + "\r\n";
+						FORM1_LIST_LINES.Insert(ii, strs);
+						ii++;
 					}
-					else
-					{
-						selstrs = selstrs + s;
-					}
-					ii++;
 				}
-				Clipboard.SetDataObject(selstrs, true);
+				listbox1_my_refresh(0);
+				Module1.SSN_COMMANDLIST_UPDATED_FLAG = true;
+				Recog_Start_OR_Restart_IfChecked();
 			}
 		}
 
@@ -605,7 +614,7 @@ namespace prolang
 			{
 				for (int ii = 0; ii < listBox1.SelectedItems.Count; ii++)
 				{
-					if (ii > 100)
+					if (ii >= 100)
 					{
 						listBox2.Items.Add("一度に指定できる行数は100行までです");
 						break;

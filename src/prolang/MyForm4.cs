@@ -415,9 +415,11 @@ namespace prolang {
             System.Drawing.Point e1 = MousePosition;
             System.Drawing.Point point = listBox1.PointToClient(e1);
             i_index = listBox1.IndexFromPoint(point);
-            // Off any item, the selection is cleared and the text is left as it is.
+            // Off any item, the selection is cleared and the text is left as it is, and no item is
+            // remembered, so the item the pointer comes back to is selected again.
             if (i_index == -1) {
                 listBox1.SelectedIndex = -1;
+                LIST_INDEX = -1;
             } else if (i_index != LIST_INDEX & listBox1.Items.Count > i_index) {
                 listBox1.SelectedIndex = (int)i_index;
                 this.textBox1.Text = this.listBox1.SelectedItem.ToString();

@@ -65,6 +65,19 @@ namespace prolang.Tests
 		}
 
 		[Fact]
+		public void Paste_puts_the_clipboard_lines_before_the_selected_line_and_keeps_the_clipboard()
+		{
+			Form1 form = FamilyWindow();
+			Clipboard.SetDataObject("2:■ 一郎は花子の父\r\nみかんは果物", true);
+			form.listBox1.SelectedIndex = 1;
+			Ui.Call(form, "ペーストToolStripMenuItem_Click", null, null);
+			Assert.Equal(new[] { "太郎は一郎の父", "一郎は花子の父", "みかんは果物", "一郎は花子の父", "$Aは$Cの祖父:-$Aは$Bの父,$Bは$Cの父" }, form.FORM1_LIST_LINES);
+			Assert.Equal("5:■ $Aは$Cの祖父:-$Aは$Bの父,$Bは$Cの父", form.listBox1.Items[4]);
+			Assert.Contains("みかんは果物", Clipboard.GetText());
+			form.Close();
+		}
+
+		[Fact]
 		public void Up_and_Down_step_through_the_sent_lines()
 		{
 			Form1 form = FamilyWindow();
@@ -106,8 +119,9 @@ namespace prolang.Tests
 		}
 
 		[Fact]
-		public void No_answer_gives_the_most_similar_line_as_a_hint_and_list_shows_the_list()
+		public unsafe void No_answer_gives_the_most_similar_line_as_a_hint_and_list_shows_the_list()
 		{
+			Assert.Equal(0, Module1.ComputeSimilarityPercent(null, "", ""));
 			Form1 form = WindowWith("太郎は一郎の父", "りんごは果物");
 			Assert.Empty(form.ask_question("太郎は次郎の父"));
 			string[] log = Ui.Log(form);
