@@ -12,9 +12,9 @@ using prolang;
 /// </summary>
 internal class ThreadV
 {
-	private readonly cliext.dv queue;
+	private readonly cliext.vector queue;
 
-	internal ThreadV(cliext.dv queue)
+	internal ThreadV(cliext.vector queue)
 	{
 		this.queue = queue;
 	}
@@ -47,10 +47,10 @@ internal class ThreadX
 {
 	private readonly string input;
 	private readonly string title;
-	private readonly cliext.dv all_lines;
-	private readonly cliext.dv selected_lines;
+	private readonly cliext.vector all_lines;
+	private readonly cliext.vector selected_lines;
 
-	internal ThreadX(string OKCString_wstr1, string li1, cliext.dv f_l_a, cliext.dv f_l_s_f, int server_id)
+	internal ThreadX(string OKCString_wstr1, string li1, cliext.vector f_l_a, cliext.vector f_l_s_f, int server_id)
 	{
 		input = OKCString_wstr1;
 		title = li1;
@@ -62,7 +62,7 @@ internal class ThreadX
 	{
 		List<string> log = new List<string>();
 		log.Add(title);
-		cliext.dv lines = selected_lines._Mysize > 0 ? selected_lines : all_lines;
+		cliext.vector lines = selected_lines._Mysize > 0 ? selected_lines : all_lines;
 		Form1.Term pattern = Form1.Term.Parse(input, 0);
 		List<Form1.Var> variables = new List<Form1.Var>();
 		foreach (object item in pattern.Items)

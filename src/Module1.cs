@@ -1337,11 +1337,11 @@ internal partial class Module1
 	/// finally block, even if starting the thread fails, so callers must not use it after this
 	/// call.
 	/// </summary>
-	internal static void call_voicespeech(cliext.dv voice_queue)
+	internal static void call_voicespeech(cliext.vector voice_queue)
 	{
 		try
 		{
-			cliext.dv queueCopy = new cliext.dv(voice_queue);
+			cliext.vector queueCopy = new cliext.vector(voice_queue);
 			Thread thread = new Thread(new ThreadStart(new ThreadV(queueCopy).ThreadEntryPoint))
 			{
 				Name = "voicespeech"
@@ -1352,7 +1352,7 @@ internal partial class Module1
 		{
 			if (voice_queue != null)
 			{
-				((cliext.impl.ds)voice_queue).Dispose();
+				((cliext.impl.vector_impl)voice_queue).Dispose();
 			}
 		}
 	}
@@ -1361,17 +1361,17 @@ internal partial class Module1
 	/// Both collections are copied for the thread and then the originals are always disposed. This
 	/// method takes ownership of f_l_a and f_l_s_f.
 	/// </summary>
-	internal static void call_F2_check_variable(string OKCString_wstr1, string li1, cliext.dv f_l_a, cliext.dv f_l_s_f, int server_id)
+	internal static void call_F2_check_variable(string OKCString_wstr1, string li1, cliext.vector f_l_a, cliext.vector f_l_s_f, int server_id)
 	{
 		try
 		{
 			try
 			{
-				cliext.dv setCopy = new cliext.dv(f_l_s_f);
-				cliext.dv argCopy;
+				cliext.vector setCopy = new cliext.vector(f_l_s_f);
+				cliext.vector argCopy;
 				try
 				{
-					argCopy = new cliext.dv(f_l_a);
+					argCopy = new cliext.vector(f_l_a);
 				}
 				catch
 				{
@@ -1388,7 +1388,7 @@ internal partial class Module1
 			{
 				if (f_l_a != null)
 				{
-					((cliext.impl.ds)f_l_a).Dispose();
+					((cliext.impl.vector_impl)f_l_a).Dispose();
 				}
 			}
 		}
@@ -1396,7 +1396,7 @@ internal partial class Module1
 		{
 			if (f_l_s_f != null)
 			{
-				((cliext.impl.ds)f_l_s_f).Dispose();
+				((cliext.impl.vector_impl)f_l_s_f).Dispose();
 			}
 		}
 	}

@@ -19,8 +19,8 @@ namespace prolang
 		internal int SSN_INPUT_ARRAY_INDEX = 0;
 		internal String CLASS_INI_AZ_LIST = "AAAAAAAAA";
 		internal String CLASS_INI_PATH;
-		internal dv voice_queue = new dv();
-		internal dv SSN_FORWARD_REASONING_ARRAY = new dv();
+		internal vector voice_queue = new vector();
+		internal vector SSN_FORWARD_REASONING_ARRAY = new vector();
 		internal Choices chooices = new Choices();
 		private Regex han_hatena_reg = new Regex("^\\?");
 		private Regex han_hatena_reg2 = new Regex("^\\?");

@@ -35,8 +35,8 @@ namespace prolang
 		private void F2_check_variable()
 		{
 			String line = textBox1.Text.Trim();
-			cliext.dv all = new cliext.dv();
-			cliext.dv selected = new cliext.dv();
+			cliext.vector all = new cliext.vector();
+			cliext.vector selected = new cliext.vector();
 			foreach (Object item in listBox1.Items)
 			{
 				all.insert_n(all._Mysize, 1, item.ToString());

@@ -830,10 +830,10 @@ namespace prolang
 			{
 				Module1.NOW_SPEAKING = true;
 
-				dv dv0;
-				dv0 = new dv(voice_queue);
+				vector dv0;
+				dv0 = new vector(voice_queue);
 				Module1.call_voicespeech(dv0);
-				cliext.impl.ds ds = voice_queue;
+				cliext.impl.vector_impl ds = voice_queue;
 				// Erasing _Mysize elements from position 0 empties the whole queue.
 				ds.erase_n(0, ds._Mysize);
 				
@@ -896,7 +896,7 @@ namespace prolang
 		/// </summary>
 		public void SetFRA(System.String str)
 		{
-			cliext.impl.ds fra = SSN_FORWARD_REASONING_ARRAY;
+			cliext.impl.vector_impl fra = SSN_FORWARD_REASONING_ARRAY;
 			for (int r = 0; r < fra._Mysize; r++)
 			{
 				if (fra[r] == str) return;

@@ -5,16 +5,16 @@ using System.Collections.Generic;
 
 namespace cliext.impl
 {
-	public class ds : IDisposable
+	public class vector_impl : IDisposable
 	{
 		private readonly List<string> items;
 
-		public ds()
+		public vector_impl()
 		{
 			items = new List<string>();
 		}
 
-		public ds(ds right)
+		public vector_impl(vector_impl right)
 		{
 			items = new List<string>(right.items);
 		}
@@ -52,13 +52,13 @@ namespace cliext.impl
 
 namespace cliext
 {
-	public class dv : impl.ds
+	public class vector : impl.vector_impl
 	{
-		public dv()
+		public vector()
 		{
 		}
 
-		public dv(impl.ds right) : base(right)
+		public vector(impl.vector_impl right) : base(right)
 		{
 		}
 	}
