@@ -1236,7 +1236,7 @@ internal partial class Module1
 	internal unsafe static int RollDice(Prolang* _this, int max)
 	{
 		double num = dice_random.NextDouble();
-		return (int)(num * (double)max) + 1;
+		return (int)(num * max) + 1;
 	}
 
 	internal unsafe static void cte(std.hw* _This)
@@ -1352,7 +1352,7 @@ internal partial class Module1
 		{
 			if (voice_queue != null)
 			{
-				((cliext.impl.vector_impl)voice_queue).Dispose();
+				voice_queue.Dispose();
 			}
 		}
 	}
@@ -1375,7 +1375,7 @@ internal partial class Module1
 				}
 				catch
 				{
-					((IDisposable)setCopy).Dispose();
+					setCopy.Dispose();
 					throw;
 				}
 				Thread thread = new Thread(new ThreadStart(new ThreadX(OKCString_wstr1, li1, argCopy, setCopy, server_id).ThreadEntryPoint))
@@ -1388,7 +1388,7 @@ internal partial class Module1
 			{
 				if (f_l_a != null)
 				{
-					((cliext.impl.vector_impl)f_l_a).Dispose();
+					f_l_a.Dispose();
 				}
 			}
 		}
@@ -1396,7 +1396,7 @@ internal partial class Module1
 		{
 			if (f_l_s_f != null)
 			{
-				((cliext.impl.vector_impl)f_l_s_f).Dispose();
+				f_l_s_f.Dispose();
 			}
 		}
 	}

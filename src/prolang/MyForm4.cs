@@ -300,12 +300,10 @@ namespace prolang {
                     // so 530/2 = 265.
                     i = listBox1.Items.Count / column_size + 1;
                     const int 表示界面限制 = 2;
-                    if (i <= 表示界面限制) {
-                        i = (i);
-                    } else {
+                    if (i > 表示界面限制) {
                         i = 表示界面限制;
                     }
-                    listBox1.ColumnWidth = (listBox1.Width) / i;
+                    listBox1.ColumnWidth = listBox1.Width / i;
 
                     if (listBox1.ColumnWidth < 256) {
                         listBox1.ColumnWidth = 256; // 列の幅
@@ -344,7 +342,7 @@ namespace prolang {
 
         private void MyForm4_Load(object sender, EventArgs e) {
             try {
-                listBox1.Font = new Font("MS UI Gothic", (float)Module1.F_SIZE);
+                listBox1.Font = new Font("MS UI Gothic", Module1.F_SIZE);
                 textBox1.Font = new Font("MS UI Gothic", 32F);
 
                 Debug.WriteLine(listBox1.Height);
@@ -405,7 +403,7 @@ namespace prolang {
             i_index = listBox1.IndexFromPoint(point);
 
             if (i_index >= 0  & listBox1.Items.Count > i_index) {
-                listBox1.SelectedIndex = (int)i_index;
+                listBox1.SelectedIndex = i_index;
             }
 
         }
@@ -421,7 +419,7 @@ namespace prolang {
                 listBox1.SelectedIndex = -1;
                 LIST_INDEX = -1;
             } else if (i_index != LIST_INDEX & listBox1.Items.Count > i_index) {
-                listBox1.SelectedIndex = (int)i_index;
+                listBox1.SelectedIndex = i_index;
                 this.textBox1.Text = this.listBox1.SelectedItem.ToString();
                 LIST_INDEX = i_index;
             }
@@ -627,7 +625,7 @@ namespace prolang {
                     Brush brush1 = new SolidBrush(_listbackcolor);
                     Brush brush2 = new SolidBrush(_listforecolor);
                     e.Graphics.FillRectangle(brush1, e.Bounds);
-                    RectangleF rect = (RectangleF)(e.Bounds);
+                    RectangleF rect = e.Bounds;
                     e.Graphics.DrawString(text, (sender as ListBox).Font, brush2, rect);
                     if (IsA<DrawItemState>(e.State, DrawItemState.Focus)) {
 
