@@ -66,10 +66,7 @@ namespace prolang
 		public void startORend_one_line_deal([MarshalAs(UnmanagedType.U1)]Boolean IsStart )
 		{
 			System.String dd = "-------";
-			string sss;
-			System.DateTime d = System.DateTime.Now;
-			sss = d.ToString("yyyy/MM/dd HH:mm:ss");
-			dd = dd + sss;
+			dd = dd + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
 			if (IsStart == true) dd = dd + "-------S";
 			else   dd = dd + "-------E";
 
@@ -82,9 +79,7 @@ namespace prolang
 		{
 			// The history array is reset to one empty slot and the index to 0, which keeps
 			// SSN_INPUT_ARRAY[SSN_INPUT_ARRAY_INDEX] valid right after clearing.
-			string[] ss3 = new string[1];   
-			SSN_INPUT_ARRAY = ss3;
-			ss3[0] = "";
+			SSN_INPUT_ARRAY = new string[] { "" };
 			SSN_INPUT_ARRAY_INDEX = 0;
 			debug_display_SSN_INPUT_ARRAY("clear_SSN_INPUT_ARRAY");
 		}
@@ -264,7 +259,7 @@ namespace prolang
 					}
 				}
 
-				System.Diagnostics.Process p = System.Diagnostics.Process.Start(s);
+				System.Diagnostics.Process.Start(s);
 			}
 			catch (Exception ex)
 			{
@@ -316,24 +311,19 @@ namespace prolang
 
 		private void question_add(System.Object sender, System.EventArgs e)
 		{
-			System.String str;
-			str = "";
-			String tmp;
 			// If the text matches a half-width '?' pattern, that marker is removed; otherwise a
 			// full-width '？' match is removed; otherwise '?' is prefixed. So the button toggles
 			// between question and statement, with blue marking the question form.
 			if (han_hatena_reg.IsMatch(textBox1.Text) )
 			{
-				tmp = han_hatena_reg2.Replace(textBox1.Text, str);
-				Set_EntryField(tmp, false);
+				Set_EntryField(han_hatena_reg2.Replace(textBox1.Text, ""), false);
 				textBox1.ForeColor = Color.Black;
 
 			}
 			else
 				if (zen_hatena_reg.IsMatch(textBox1.Text))
 			{
-				tmp = zen_hatena_reg2.Replace(textBox1.Text, str);
-				Set_EntryField(tmp, false);
+				Set_EntryField(zen_hatena_reg2.Replace(textBox1.Text, ""), false);
 				textBox1.ForeColor = Color.Black;
 			}
 			else
@@ -775,8 +765,6 @@ namespace prolang
 
 		public void Recog_Start_OR_Restart_IfChecked()
 		{
-			Boolean flag = true;
-
 			// Both controls are re-enabled here regardless of the check state, because
 			// FORM1_menu_enabled_set may have disabled them.
 			音声認識ToolStripMenuItem.Enabled = true;   //あくまで　現在の選択状態を反映させる
@@ -784,7 +772,7 @@ namespace prolang
 			// A restart happens only when speech recognition is checked and the command list
 			// changed since the last start. The flag is cleared afterwards so the next call does
 			// not restart again.
-			if (音声認識ToolStripMenuItem.Checked == flag && Module1.SSN_COMMANDLIST_UPDATED_FLAG != false)//リストを変更したときだけ
+			if (音声認識ToolStripMenuItem.Checked == true && Module1.SSN_COMMANDLIST_UPDATED_FLAG != false)//リストを変更したときだけ
 			{
 				FORM1_RECOG_ENABLE();	//チェックを入れたこと且つリスト更新でリスタート　OR　途中でチェック入れたスタート
 				Module1.SSN_COMMANDLIST_UPDATED_FLAG = false;
@@ -808,16 +796,11 @@ namespace prolang
 
 		public void call_system_speech()
 		{
-			System.Object sender;
-			System.EventArgs e = null;
-			sender = null;
-			if (Module1.SSN_SPEECH_RECOG_ON_IS == true) system_speech(sender, e);
+			if (Module1.SSN_SPEECH_RECOG_ON_IS == true) system_speech(null, null);
 		}
 		public void test0530(System.String ret0)
 		{
-			System.String[] chstr3 = new System.String[1];
-			chstr3[0] = ret0;
-			chooices.Add(chstr3);
+			chooices.Add(ret0);
 		}
 
 		/// <summary>
@@ -830,12 +813,9 @@ namespace prolang
 			{
 				Module1.NOW_SPEAKING = true;
 
-				vector dv0;
-				dv0 = new vector(voice_queue);
-				Module1.call_voicespeech(dv0);
-				cliext.impl.vector_impl ds = voice_queue;
+				Module1.call_voicespeech(new vector(voice_queue));
 				// Erasing _Mysize elements from position 0 empties the whole queue.
-				ds.erase_n(0, ds._Mysize);
+				voice_queue.erase_n(0, voice_queue._Mysize);
 				
 			}
 		}
