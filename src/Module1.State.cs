@@ -17,8 +17,8 @@ internal partial class Module1
 	internal static bool NOW_SPEAKING;
 	internal static bool QP_FORM3_EDAGARI_MUST_REFRESH_IS;
 	internal static int cForm3_STATUS;
-	internal static int bcc;
-	internal static int bcf;
+	internal static int debug_display_count;
+	internal static int threadproc_count;
 
 	internal static bool SSN_SERVER_MODE_ON_IS;
 	internal static bool SSN_VariableForDisplay_IS;

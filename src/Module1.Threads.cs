@@ -50,12 +50,12 @@ internal class ThreadX
 	private readonly cliext.vector all_lines;
 	private readonly cliext.vector selected_lines;
 
-	internal ThreadX(string OKCString_wstr1, string li1, cliext.vector f_l_a, cliext.vector f_l_s_f, int server_id)
+	internal ThreadX(string input, string title, cliext.vector all_lines, cliext.vector selected_lines, int server_id)
 	{
-		input = OKCString_wstr1;
-		title = li1;
-		all_lines = f_l_a;
-		selected_lines = f_l_s_f;
+		this.input = input;
+		this.title = title;
+		this.all_lines = all_lines;
+		this.selected_lines = selected_lines;
 	}
 
 	internal void ThreadEntryPoint()

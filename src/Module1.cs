@@ -1359,26 +1359,26 @@ internal partial class Module1
 
 	/// <summary>
 	/// Both collections are copied for the thread and then the originals are always disposed. This
-	/// method takes ownership of f_l_a and f_l_s_f.
+	/// method takes ownership of all_lines and selected_lines.
 	/// </summary>
-	internal static void call_F2_check_variable(string OKCString_wstr1, string li1, cliext.vector f_l_a, cliext.vector f_l_s_f, int server_id)
+	internal static void call_F2_check_variable(string input, string title, cliext.vector all_lines, cliext.vector selected_lines, int server_id)
 	{
 		try
 		{
 			try
 			{
-				cliext.vector setCopy = new cliext.vector(f_l_s_f);
-				cliext.vector argCopy;
+				cliext.vector selectedCopy = new cliext.vector(selected_lines);
+				cliext.vector allCopy;
 				try
 				{
-					argCopy = new cliext.vector(f_l_a);
+					allCopy = new cliext.vector(all_lines);
 				}
 				catch
 				{
-					setCopy.Dispose();
+					selectedCopy.Dispose();
 					throw;
 				}
-				Thread thread = new Thread(new ThreadStart(new ThreadX(OKCString_wstr1, li1, argCopy, setCopy, server_id).ThreadEntryPoint))
+				Thread thread = new Thread(new ThreadStart(new ThreadX(input, title, allCopy, selectedCopy, server_id).ThreadEntryPoint))
 				{
 					Name = "check_variable"
 				};
@@ -1386,17 +1386,17 @@ internal partial class Module1
 			}
 			finally
 			{
-				if (f_l_a != null)
+				if (all_lines != null)
 				{
-					f_l_a.Dispose();
+					all_lines.Dispose();
 				}
 			}
 		}
 		finally
 		{
-			if (f_l_s_f != null)
+			if (selected_lines != null)
 			{
-				f_l_s_f.Dispose();
+				selected_lines.Dispose();
 			}
 		}
 	}

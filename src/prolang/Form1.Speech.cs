@@ -16,7 +16,7 @@ namespace prolang
 			chooices = new Choices();
 			foreach (String line in FORM1_LIST_LINES)
 			{
-				test0530(list_line_head(line));
+				add_choice(list_line_head(line));
 			}
 			recognizer = new SpeechRecognitionEngine();
 			recognizer.LoadGrammar(new Grammar(new GrammarBuilder(chooices)));

@@ -35,7 +35,7 @@ namespace prolang
 		}
 		private void threadproc()
 		{
-			Module1.bcf++;
+			Module1.threadproc_count++;
 		}
 
 		/// <summary>
@@ -138,9 +138,9 @@ namespace prolang
 		private void debug_display_SSN_INPUT_ARRAY(System.String str)
 		{
 			int as3;
-			Module1.bcc++;
+			Module1.debug_display_count++;
 			as3 = 0;
-			System.Diagnostics.Debug.WriteLine("(" + Module1.bcc + ")---------------" + str + "/" + SSN_INPUT_ARRAY_INDEX);
+			System.Diagnostics.Debug.WriteLine("(" + Module1.debug_display_count + ")---------------" + str + "/" + SSN_INPUT_ARRAY_INDEX);
 			if (as3 < SSN_INPUT_ARRAY.Length)
 			{
 				do
@@ -798,9 +798,9 @@ namespace prolang
 		{
 			if (Module1.SSN_SPEECH_RECOG_ON_IS == true) system_speech(null, null);
 		}
-		public void test0530(System.String ret0)
+		public void add_choice(System.String phrase)
 		{
-			chooices.Add(ret0);
+			chooices.Add(phrase);
 		}
 
 		/// <summary>

@@ -217,7 +217,7 @@ namespace prolang {
             Int32 i;
             string[] text2 = null;
             bool fl_nowfound = false;
-            Int16 long_i_has_now = 0;
+            Int16 i_has_now = 0;
             comboBox1.Items.Clear();
 
             // An empty current path counts as found and adds the default file entry at index 0.
@@ -239,7 +239,7 @@ namespace prolang {
                         comboBox1.Items.Add(clip2right(text2[i], li));
                         if (text2[i] == now) {
                             // The index of the entry just added to the drop-down.
-                            long_i_has_now = (Int16)(comboBox1.Items.Count - 1);
+                            i_has_now = (Int16)(comboBox1.Items.Count - 1);
                             fl_nowfound = true;
                         }
                     }
@@ -255,7 +255,7 @@ namespace prolang {
                 return now + ";" + text0;
             } else {
 
-                comboBox1.SelectedIndex = long_i_has_now;
+                comboBox1.SelectedIndex = i_has_now;
                 Module1.SSN_BUTTONFORM_STATUS = 1;
                 return text0;
             }
