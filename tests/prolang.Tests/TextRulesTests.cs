@@ -3,7 +3,7 @@ using Xunit;
 
 namespace prolang.Tests
 {
-	public class FirstCommitRulesTests
+	public class TextRulesTests
 	{
 		[Fact]
 		public void Check_Separator_classifies_the_character_after_the_position()
