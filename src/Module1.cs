@@ -14,7 +14,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Threading;
 using System.Windows.Forms;
-using f;
 using Hnx8.ReadJEnc;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -2,10 +2,6 @@
 // program's C++/CLI module names only behind pointers or as opaque by-value arguments. Each is an
 // empty type; no program job reads their contents. Prolang is the native engine's object: the
 // managed code passes null for it.
-namespace f
-{
-}
-
 namespace cv
 {
 	internal struct CascadeClassifier { }
